@@ -16,11 +16,6 @@ namespace _belvilin_rtmp_Streamer
         private List<string> animals = new List<string>();
         private List<string> science_tech = new List<string>();
         private List<string> other = new List<string>();
-        /// <summary>
-        /// Holds the saved header colour and is used only as the starting colour of the header
-        /// colour dialog.
-        /// </summary>
-        private string valHeaderColor = "#000000";
 
         /// <summary>
         /// Results for the caller. They stay empty unless a login was confirmed with the take-over
@@ -196,7 +191,7 @@ namespace _belvilin_rtmp_Streamer
 
             cSettings Settings = new cSettings();
             txtColorBack.Text = Settings.valApi_background_color;
-            valHeaderColor = Settings.valApi_column_color;
+            txtColorHeader.Text = Settings.valApi_column_color;
             txtColorText.Text = Settings.valApi_text_color;
             txtColorLinks.Text = Settings.valApi_link_color;
             txtStatus.Text = Settings.valApi_about;
@@ -227,8 +222,8 @@ namespace _belvilin_rtmp_Streamer
         {
             // Only a seven-character value such as "#1A2B3C" is handed to FromHtml. Otherwise the
             // dialog opens with whatever colour it last held.
-            if (valHeaderColor.Length == 7)
-                colorDialog1.Color = ColorTranslator.FromHtml(valHeaderColor);
+            if (txtColorHeader.Text.Length == 7)
+                colorDialog1.Color = ColorTranslator.FromHtml(txtColorHeader.Text);
             if (colorDialog1.ShowDialog() == DialogResult.OK)
                 txtColorHeader.Text = "#" + colorDialog1.Color.ToArgb().ToString("X8").Substring(2, 6);
         }
