@@ -76,12 +76,13 @@ namespace rtmpStreamer.Tests
         /// <summary>
         /// Runs the action while a timer answers every modal window it opens. Message boxes are
         /// recorded as "caption|text" and answered with the given result; every other dialog is
-        /// handed to onDialog, which must close it.
+        /// handed to onDialog and then closed, unless onDialog closed it.
         /// </summary>
         public static List<string> Answering(Action action, DialogResult messageBoxResult = DialogResult.OK, Action<Form> onDialog = null)
         {
             List<string> messages = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
+            Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -94,10 +95,22 @@ namespace rtmpStreamer.Tests
                         messages.Add(form.Text + "|" + text.GetValue(form));
                         form.DialogResult = messageBoxResult;
                     }
-                    else if (onDialog != null)
-                        onDialog(form);
                     else
-                        form.DialogResult = DialogResult.Cancel;
+                    {
+                        // A failed assertion inside the dialog closes it and fails the test
+                        // once the action has returned.
+                        try
+                        {
+                            if (onDialog != null)
+                                onDialog(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                        }
+                        if (form.DialogResult == DialogResult.None)
+                            form.DialogResult = DialogResult.Cancel;
+                    }
                 }
             };
             timer.Start();
@@ -109,6 +122,8 @@ namespace rtmpStreamer.Tests
             {
                 timer.Dispose();
             }
+            if (failure != null)
+                throw failure;
             return messages;
         }
 
