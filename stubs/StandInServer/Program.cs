@@ -61,8 +61,15 @@ namespace StandInServer
             listener.Start();
             new Thread(() =>
             {
-                while (listener.IsListening)
-                    Answer(listener.GetContext());
+                try
+                {
+                    while (true)
+                        Answer(listener.GetContext());
+                }
+                catch (HttpListenerException)
+                {
+                    // Stop closed the listener.
+                }
             }) { IsBackground = true }.Start();
         }
 
