@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -13,22 +12,8 @@ using Xunit;
 
 namespace rtmpStreamer.Tests
 {
-    public class ApiWindowTests : IDisposable
+    public class ApiWindowTests : WindowTest
     {
-        private readonly StandInServer.Server server = Ui.StartServer();
-
-        public ApiWindowTests()
-        {
-            File.Delete(Ui.SettingsFile);
-            Ui.Set(Ui.JustinTvApi, "jtvLogin", false);
-            frmMain.streaming = false;
-        }
-
-        public void Dispose()
-        {
-            server.Stop();
-        }
-
         /// <summary>
         /// Login through the window's handlers; the browser step approves the request token.
         /// Returns the message boxes of the confirmation.

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -9,22 +8,8 @@ using Xunit;
 
 namespace rtmpStreamer.Tests
 {
-    public class SettingsWindowTests : IDisposable
+    public class SettingsWindowTests : WindowTest
     {
-        private readonly StandInServer.Server server = Ui.StartServer();
-
-        public SettingsWindowTests()
-        {
-            File.Delete(Ui.SettingsFile);
-            Ui.Set(Ui.JustinTvApi, "jtvLogin", false);
-            frmMain.streaming = false;
-        }
-
-        public void Dispose()
-        {
-            server.Stop();
-        }
-
         private static T Control<T>(frmSettings form, string name) where T : Control
         {
             return Ui.Get<T>(form, name);

@@ -153,4 +153,27 @@ namespace rtmpStreamer.Tests
             }
         }
     }
+
+    /// <summary>
+    /// Each test starts with no saved settings, nobody logged in, no stream running, and a fresh
+    /// stand-in server.
+    /// </summary>
+    public abstract class WindowTest : IDisposable
+    {
+        protected readonly StandInServer.Server server = Ui.StartServer();
+
+        protected WindowTest()
+        {
+            File.Delete(Ui.SettingsFile);
+            Ui.Set(Ui.JustinTvApi, "jtvLogin", false);
+            _belvilin_rtmp_Streamer.frmMain.streaming = false;
+        }
+
+        public void Dispose()
+        {
+            server.Stop();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Close();
+        }
+    }
 }
