@@ -67,7 +67,7 @@ namespace _belvilin_rtmp_Streamer
         public int valShowTickerSize = 10;
         public int valShowTickerOpacity = 80;
         public string valShowTickerTextColor = "FFFFFF";
-        public string valShowTickerText = "";
+        public string valShowTickerText = "Besucht die =LORLENIA= Homepage unter videohub.example";
 
         // Diverses
         public bool valRelayer = false;

@@ -43,7 +43,7 @@ namespace _belvilin_rtmp_Streamer
             // 
             // cmdOk
             // 
-            this.cmdOk.Location = new System.Drawing.Point(236, 85);
+            this.cmdOk.Location = new System.Drawing.Point(342, 85);
             this.cmdOk.Name = "cmdOk";
             this.cmdOk.Size = new System.Drawing.Size(100, 30);
             this.cmdOk.TabIndex = 2;
@@ -53,7 +53,7 @@ namespace _belvilin_rtmp_Streamer
             // 
             // cmdCancel
             // 
-            this.cmdCancel.Location = new System.Drawing.Point(342, 85);
+            this.cmdCancel.Location = new System.Drawing.Point(448, 85);
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Size = new System.Drawing.Size(100, 30);
             this.cmdCancel.TabIndex = 3;
@@ -67,7 +67,7 @@ namespace _belvilin_rtmp_Streamer
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.cmdCancel;
-            this.ClientSize = new System.Drawing.Size(454, 127);
+            this.ClientSize = new System.Drawing.Size(560, 127);
             this.Controls.Add(this.cbCopyOnly);
             this.Controls.Add(this.cbShowOnly30Sec);
             this.Controls.Add(this.cmdOk);

@@ -42,7 +42,7 @@ namespace _belvilin_rtmp_Streamer
             // 
             // cmdOk
             // 
-            this.cmdOk.Location = new System.Drawing.Point(196, 88);
+            this.cmdOk.Location = new System.Drawing.Point(302, 88);
             this.cmdOk.Name = "cmdOk";
             this.cmdOk.Size = new System.Drawing.Size(100, 30);
             this.cmdOk.TabIndex = 2;
@@ -52,7 +52,7 @@ namespace _belvilin_rtmp_Streamer
             // 
             // cmdCancel
             // 
-            this.cmdCancel.Location = new System.Drawing.Point(302, 88);
+            this.cmdCancel.Location = new System.Drawing.Point(408, 88);
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Size = new System.Drawing.Size(100, 30);
             this.cmdCancel.TabIndex = 3;
@@ -66,7 +66,7 @@ namespace _belvilin_rtmp_Streamer
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.cmdCancel;
-            this.ClientSize = new System.Drawing.Size(414, 130);
+            this.ClientSize = new System.Drawing.Size(520, 130);
             this.Controls.Add(this.lblChannel);
             this.Controls.Add(this.cbSendThumbnail);
             this.Controls.Add(this.cmdOk);

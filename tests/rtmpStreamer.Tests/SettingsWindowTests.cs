@@ -37,6 +37,7 @@ namespace rtmpStreamer.Tests
             Assert.Equal(30, Control<NumericUpDown>(form, "valCRF").Value);
             Assert.Equal("FFFFFF", Control<TextBox>(form, "txtTextColor").Text);
             Assert.Equal(Color.White.ToArgb(), Control<Button>(form, "cmdShowTickerColor").BackColor.ToArgb());
+            Assert.Equal("Besucht die =LORLENIA= Homepage unter videohub.example", Control<TextBox>(form, "txtTickerText").Text);
             Assert.Equal("justin.tv", Control<ComboBox>(form, "cbStreamProvider").Text);
             Assert.Equal("live.justin.tv/app", Control<TextBox>(form, "txtRtmpUrl").Text);
             Assert.Equal(8, Control<ComboBox>(form, "cbJtvServer").Items.Count);
