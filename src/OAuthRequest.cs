@@ -35,11 +35,13 @@ namespace _belvilin_rtmp_Streamer
 
         public XDocument GetWebResponseAsXml(System.Net.HttpWebResponse response)
         {
-            XmlReader reader = XmlReader.Create(response.GetResponseStream());
-            XDocument xmlResponse = XDocument.Load(reader);
+            using (response)
+            using (XmlReader reader = XmlReader.Create(response.GetResponseStream()))
+            {
+                XDocument xmlResponse = XDocument.Load(reader);
 
-            reader.Close();
-            return xmlResponse;
+                return xmlResponse;
+            }
         }
 
         public String GetWebResponseAsString(System.Net.HttpWebResponse response)

@@ -175,7 +175,7 @@ namespace _belvilin_rtmp_Streamer
             this.txtColorHeader.ReadOnly = true;
             this.txtColorHeader.Size = new System.Drawing.Size(78, 21);
             this.txtColorHeader.TabIndex = 67;
-            this.txtColorHeader.Text = "#0000000";
+            this.txtColorHeader.Text = "#000000";
             this.txtColorHeader.TextChanged += new System.EventHandler(this.txtColorHeader_TextChanged);
             // 
             // txtColorBack

@@ -486,8 +486,8 @@ namespace _belvilin_rtmp_Streamer
             txtTextColor.Text = settings.valShowFilenameTextColor;
             cbAudioBitrate.SelectedIndex = settings.valAudioBitrate;
             // Index 3 exists only after "High422" is added. Without it, setting SelectedIndex
-            // would throw for a saved value above 2.
-            if (settings.valVideoProfile > 2)
+            // would throw for a saved value above 2. A reload finds it already there.
+            if (settings.valVideoProfile > 2 && !cbVideoProfile.Items.Contains("High422"))
             {
                 cbVideoProfile.Items.Add("High422");
             }
@@ -618,6 +618,7 @@ namespace _belvilin_rtmp_Streamer
         {
             frmAPI fjtv = new frmAPI();
             fjtv.ShowDialog();
+            fjtv.Dispose();
 
             // Reloads all fields from the settings file after the dialog closes, so unsaved edits
             // in this form are dropped.
@@ -867,6 +868,7 @@ namespace _belvilin_rtmp_Streamer
                 cbSendPlaylist.Checked = true;
                 changeSendPlaylist();
             }
+            fjtv.Dispose();
         }
 
         /// <summary>

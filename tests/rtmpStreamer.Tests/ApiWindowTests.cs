@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using _belvilin_rtmp_Streamer;
+using DevDefined.OAuth.Consumer;
 using DevDefined.OAuth.Framework;
 using Xunit;
 
@@ -166,6 +169,17 @@ namespace rtmpStreamer.Tests
 
             Assert.Contains("nicht über die justin.tv API angemeldet", Assert.Single(messages));
             Assert.False(File.Exists(Ui.SettingsFile));
+        }
+
+        [Fact]
+        public void ReadingTheAnswer_ReleasesTheResponse()
+        {
+            Login(Ui.Open(new frmAPI()), true);
+            HttpWebResponse response = Ui.Get<OAuthSession>(Ui.JustinTvApi, "oauthSession").Request().Get().ForUrl("http://api.justin.tv/api/channel/stream_key.xml").ToWebResponse();
+
+            Assert.Equal("lorlenia_test", new OAuthRequest().GetWebResponseAsXml(response).Root.Element("login").Value);
+
+            Assert.Throws<ObjectDisposedException>(() => response.GetResponseStream());
         }
 
         [Fact]
